@@ -33,6 +33,11 @@ namespace Android.App
 		{
 		}
 
+		// Android calls it when it ends the activity; nothing here ends one.
+		protected virtual void OnDestroy ()
+		{
+		}
+
 		internal void Create ()
 		{
 			OnCreate (null);

@@ -63,5 +63,10 @@ namespace Android.Media
 		{
 			Console.WriteLine ("(sound) " + file + " plays");
 		}
+
+		// There is no native player here to free.
+		public void Release ()
+		{
+		}
 	}
 }

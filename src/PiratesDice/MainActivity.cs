@@ -16,6 +16,7 @@ namespace PiratesDice
 		/// the buttons.
 		/// </summary>
 		int count = 5;
+		MediaPlayer player;
 
 		protected override void OnCreate (Bundle bundle)
 		{
@@ -25,7 +26,7 @@ namespace PiratesDice
 			ImageButton min = FindViewById<ImageButton>(Resource.Id.min);
 			TextView aantal = FindViewById<TextView>(Resource.Id.textView1);
 			ImageButton a = FindViewById<ImageButton>(Resource.Id.play);
-			MediaPlayer player = MediaPlayer.Create(this,Resource.Raw.dieThrow3);
+			player = MediaPlayer.Create(this,Resource.Raw.dieThrow3);
 
 			plus.Click += delegate 
 			{
@@ -67,6 +68,12 @@ namespace PiratesDice
 				this.StartActivity(b);
 			};
 
+		}
+
+		protected override void OnDestroy ()
+		{
+			player.Release ();
+			base.OnDestroy ();
 		}
 	}
 }

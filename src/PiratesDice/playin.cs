@@ -26,6 +26,7 @@ namespace PiratesDice
 		int four;
 		int five;
 		int six;
+		MediaPlayer player;
 
 		protected override void OnCreate (Bundle bundle)
 		{
@@ -35,7 +36,7 @@ namespace PiratesDice
 			Button lose = FindViewById<Button> (Resource.Id.lose);
 			Button win = FindViewById<Button> (Resource.Id.win);
 			Button pronde = FindViewById<Button> (Resource.Id.pronde);
-			MediaPlayer player = MediaPlayer.Create(this,Resource.Raw.dieThrow3);
+			player = MediaPlayer.Create(this,Resource.Raw.dieThrow3);
 			dices = int.Parse (chosen);
 			// This is one more than the dice rolled, because Dobbel counts from 1 up to below this
 			// value. For example, choosing 5 stores 6 and rolls 5 dice.
@@ -64,6 +65,12 @@ namespace PiratesDice
 				player.Start();
 			};
 
+		}
+
+		protected override void OnDestroy ()
+		{
+			player.Release ();
+			base.OnDestroy ();
 		}
 
 		public void jokers()
