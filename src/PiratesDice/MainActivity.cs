@@ -25,7 +25,7 @@ namespace PiratesDice
 			ImageButton plus = FindViewById<ImageButton>(Resource.Id.plus);
 			ImageButton min = FindViewById<ImageButton>(Resource.Id.min);
 			TextView aantal = FindViewById<TextView>(Resource.Id.textView1);
-			ImageButton a = FindViewById<ImageButton>(Resource.Id.play);
+			ImageButton play = FindViewById<ImageButton>(Resource.Id.play);
 			player = MediaPlayer.Create(this,Resource.Raw.dieThrow3);
 
 			plus.Click += delegate 
@@ -58,14 +58,14 @@ namespace PiratesDice
 					plus.Enabled = true;
 				}
 			};
-			a.Click+= delegate 
+			play.Click+= delegate 
 			{
 				 
-				Intent b = new Intent(this,typeof(playin));
+				Intent intent = new Intent(this,typeof(playin));
 				// Sent as a string because the play screen reads it with int.Parse.
-				b.PutExtra("chosen",count.ToString());
+				intent.PutExtra("chosen",count.ToString());
 				player.Start();			
-				this.StartActivity(b);
+				this.StartActivity(intent);
 			};
 
 		}
