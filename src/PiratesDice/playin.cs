@@ -93,7 +93,7 @@ namespace PiratesDice
 				four = four + one;
 				five = five + one;
 				six = six + one;
-				pronde.Text = string.Format("Count Skulls : ON");
+				pronde.Text = "Count Skulls : ON";
 			} 
 			else
 			{
@@ -103,7 +103,7 @@ namespace PiratesDice
 				four = four - one;
 				five = five - one;
 				six = six - one;
-				pronde.Text = string.Format("Count Skulls : OFF");
+				pronde.Text = "Count Skulls : OFF";
 			}
 			tal.Text = one.ToString ();
 			tal2.Text = two.ToString ();
